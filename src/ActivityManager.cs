@@ -45,6 +45,33 @@ namespace Il2CppDiscord
 		private static readonly nint NativeMethodInfoPtr_OnActivitySpectateImpl_Private_Static_Void_IntPtr_String_0;
 		private static readonly nint NativeMethodInfoPtr_OnActivityJoinRequestImpl_Private_Static_Void_IntPtr_byref_User_0;
 		private static readonly nint NativeMethodInfoPtr_OnActivityInviteImpl_Private_Static_Void_IntPtr_ActivityActionType_byref_User_byref_Activity_0;
+
+		/// <summary>
+		/// Resolves the method handles that the wrappers below invoke through, by the name, return type
+		/// and parameter types that each field name encodes.
+		/// </summary>
+		static ActivityManager()
+		{
+			IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Discord", "ActivityManager");
+			ActivityManager.NativeMethodInfoPtr_RegisterCommand_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "RegisterCommand", "System.Void");
+			ActivityManager.NativeMethodInfoPtr_get_Methods_Private_get_FFIMethods_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "get_Methods", "Discord.ActivityManager.FFIMethods");
+			ActivityManager.NativeMethodInfoPtr_add_OnActivityJoin_Public_add_Void_ActivityJoinHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "add_OnActivityJoin", "System.Void", "Discord.ActivityManager.ActivityJoinHandler");
+			ActivityManager.NativeMethodInfoPtr_remove_OnActivityJoin_Public_rem_Void_ActivityJoinHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "remove_OnActivityJoin", "System.Void", "Discord.ActivityManager.ActivityJoinHandler");
+			ActivityManager.NativeMethodInfoPtr_add_OnActivitySpectate_Public_add_Void_ActivitySpectateHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "add_OnActivitySpectate", "System.Void", "Discord.ActivityManager.ActivitySpectateHandler");
+			ActivityManager.NativeMethodInfoPtr_remove_OnActivitySpectate_Public_rem_Void_ActivitySpectateHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "remove_OnActivitySpectate", "System.Void", "Discord.ActivityManager.ActivitySpectateHandler");
+			ActivityManager.NativeMethodInfoPtr_add_OnActivityJoinRequest_Public_add_Void_ActivityJoinRequestHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "add_OnActivityJoinRequest", "System.Void", "Discord.ActivityManager.ActivityJoinRequestHandler");
+			ActivityManager.NativeMethodInfoPtr_remove_OnActivityJoinRequest_Public_rem_Void_ActivityJoinRequestHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "remove_OnActivityJoinRequest", "System.Void", "Discord.ActivityManager.ActivityJoinRequestHandler");
+			ActivityManager.NativeMethodInfoPtr_add_OnActivityInvite_Public_add_Void_ActivityInviteHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "add_OnActivityInvite", "System.Void", "Discord.ActivityManager.ActivityInviteHandler");
+			ActivityManager.NativeMethodInfoPtr_remove_OnActivityInvite_Public_rem_Void_ActivityInviteHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "remove_OnActivityInvite", "System.Void", "Discord.ActivityManager.ActivityInviteHandler");
+			ActivityManager.NativeMethodInfoPtr_RegisterCommand_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "RegisterCommand", "System.Void", "System.String");
+			ActivityManager.NativeMethodInfoPtr_UpdateActivity_Public_Void_Activity_UpdateActivityHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "UpdateActivity", "System.Void", "Discord.Activity", "Discord.ActivityManager.UpdateActivityHandler");
+			ActivityManager.NativeMethodInfoPtr_ClearActivity_Public_Void_ClearActivityHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "ClearActivity", "System.Void", "Discord.ActivityManager.ClearActivityHandler");
+		}
+
+		public ActivityManager(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 762, XrefRangeEnd = 763, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void RegisterCommand()
@@ -257,6 +284,62 @@ namespace Il2CppDiscord
 			IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodInfo, obj, (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public class FFIMethods : Il2CppSystem.Object
+		{
+			public FFIMethods(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
+		public class ActivityJoinHandler : Il2CppSystem.Object
+		{
+			public ActivityJoinHandler(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
+		public class ActivitySpectateHandler : Il2CppSystem.Object
+		{
+			public ActivitySpectateHandler(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
+		public class ActivityJoinRequestHandler : Il2CppSystem.Object
+		{
+			public ActivityJoinRequestHandler(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
+		public class ActivityInviteHandler : Il2CppSystem.Object
+		{
+			public ActivityInviteHandler(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
+		public class UpdateActivityHandler : Il2CppSystem.Object
+		{
+			public UpdateActivityHandler(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
+		public class ClearActivityHandler : Il2CppSystem.Object
+		{
+			public ClearActivityHandler(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+	}
+
+	public class Activity : Il2CppSystem.Object
+	{
+		public Activity(IntPtr pointer) : base(pointer)
+		{
 		}
 	}
 }

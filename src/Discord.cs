@@ -1,11 +1,8 @@
 using System;
-using AOT;
 using Il2CppDiscord;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Object = Il2CppSystem.Object;
 
 namespace Il2CppDiscord;
@@ -90,6 +87,34 @@ public partial class Discord : Object
     private static readonly nint NativeMethodInfoPtr_GetStoreManager_Public_StoreManager_0;
     private static readonly nint NativeMethodInfoPtr_GetVoiceManager_Public_VoiceManager_0;
     private static readonly nint NativeMethodInfoPtr_GetAchievementManager_Public_AchievementManager_0;
+
+    /// <summary>
+    /// Resolves the method handles that the members below invoke through, by the name, return type
+    /// and parameter types that each field name encodes.
+    /// </summary>
+    static Discord()
+    {
+        var klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Discord", "Discord");
+        NativeMethodInfoPtr_get_Methods_Private_get_FFIMethods_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Methods", "Discord.Discord.FFIMethods");
+        NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "Dispose", "System.Void");
+        NativeMethodInfoPtr_RunCallbacks_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RunCallbacks", "System.Void");
+        NativeMethodInfoPtr_GetApplicationManager_Public_ApplicationManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetApplicationManager", "Discord.ApplicationManager");
+        NativeMethodInfoPtr_GetUserManager_Public_UserManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetUserManager", "Discord.UserManager");
+        NativeMethodInfoPtr_GetImageManager_Public_ImageManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetImageManager", "Discord.ImageManager");
+        NativeMethodInfoPtr_GetActivityManager_Public_ActivityManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetActivityManager", "Discord.ActivityManager");
+        NativeMethodInfoPtr_GetRelationshipManager_Public_RelationshipManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetRelationshipManager", "Discord.RelationshipManager");
+        NativeMethodInfoPtr_GetLobbyManager_Public_LobbyManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetLobbyManager", "Discord.LobbyManager");
+        NativeMethodInfoPtr_GetNetworkManager_Public_NetworkManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNetworkManager", "Discord.NetworkManager");
+        NativeMethodInfoPtr_GetOverlayManager_Public_OverlayManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetOverlayManager", "Discord.OverlayManager");
+        NativeMethodInfoPtr_GetStorageManager_Public_StorageManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetStorageManager", "Discord.StorageManager");
+        NativeMethodInfoPtr_GetStoreManager_Public_StoreManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetStoreManager", "Discord.StoreManager");
+        NativeMethodInfoPtr_GetVoiceManager_Public_VoiceManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetVoiceManager", "Discord.VoiceManager");
+        NativeMethodInfoPtr_GetAchievementManager_Public_AchievementManager_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAchievementManager", "Discord.AchievementManager");
+    }
+
+    public Discord(IntPtr pointer) : base(pointer)
+    {
+    }
 
     /// <summary>
     /// Gets the table of native SDK entry points that the runtime holds for this instance. Each
@@ -352,5 +377,89 @@ public partial class Discord : Object
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         var ptr = intPtr2;
         return (intPtr2 != IntPtr.Zero) ? new AchievementManager(ptr) : null;
+    }
+
+    public class FFIMethods : Object
+    {
+        public FFIMethods(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+public class ApplicationManager : Object
+{
+    public ApplicationManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class UserManager : Object
+{
+    public UserManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class ImageManager : Object
+{
+    public ImageManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class RelationshipManager : Object
+{
+    public RelationshipManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class LobbyManager : Object
+{
+    public LobbyManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class NetworkManager : Object
+{
+    public NetworkManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class OverlayManager : Object
+{
+    public OverlayManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class StorageManager : Object
+{
+    public StorageManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class StoreManager : Object
+{
+    public StoreManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class VoiceManager : Object
+{
+    public VoiceManager(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public class AchievementManager : Object
+{
+    public AchievementManager(IntPtr pointer) : base(pointer)
+    {
     }
 }
