@@ -77,7 +77,7 @@ namespace Il2CppDiscord
 		public unsafe void RegisterCommand()
 		{
 			// Converts this to its native pointer only to throw early when the wrapper has no live
-			// native object; the result is discarded and the call repeats on line 56.
+			// native object; the result is discarded and the call repeats where obj is set.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			void* ptr = null;
