@@ -193,10 +193,9 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetApplicationManager_Public_ApplicationManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
         // The zero check keeps a missing manager from becoming a wrapper around a null native
         // pointer, which would fail only later on first use.
-        return (intPtr2 != IntPtr.Zero) ? new ApplicationManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new ApplicationManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -211,10 +210,9 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserManager_Public_UserManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
         // A new wrapper is made on every call. Two calls give distinct managed objects for the
         // same native manager.
-        return (intPtr2 != IntPtr.Zero) ? new UserManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new UserManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -229,8 +227,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetImageManager_Public_ImageManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new ImageManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new ImageManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -246,8 +243,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActivityManager_Public_ActivityManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new ActivityManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new ActivityManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -262,8 +258,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRelationshipManager_Public_RelationshipManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new RelationshipManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new RelationshipManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -279,8 +274,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLobbyManager_Public_LobbyManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new LobbyManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new LobbyManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -295,8 +289,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNetworkManager_Public_NetworkManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new NetworkManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new NetworkManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -311,8 +304,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOverlayManager_Public_OverlayManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new OverlayManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new OverlayManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -327,8 +319,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStorageManager_Public_StorageManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new StorageManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new StorageManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -343,8 +334,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStoreManager_Public_StoreManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new StoreManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new StoreManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -359,8 +349,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVoiceManager_Public_VoiceManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new VoiceManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new VoiceManager(intPtr2) : null;
     }
 
     /// <summary>
@@ -375,8 +364,7 @@ public partial class Discord : Object
         var obj = (void*)null;
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAchievementManager_Public_AchievementManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var ptr = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? new AchievementManager(ptr) : null;
+        return (intPtr2 != IntPtr.Zero) ? new AchievementManager(intPtr2) : null;
     }
 
     public class FFIMethods : Object
