@@ -131,11 +131,10 @@ public partial class Discord : Object
             // disposed or collected instance fails here rather than inside the runtime.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = default(IntPtr);
-            var obj = (void*)null;
             // The method takes no arguments, so a null argument array is passed. The runtime
             // writes any managed exception it catches into intPtr instead of letting it unwind
             // across the native boundary.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Methods_Private_get_FFIMethods_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Methods_Private_get_FFIMethods_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             // This rethrows a native exception as a managed one. It must run before the result is
             // used, because intPtr2 is not meaningful when an exception was reported.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -155,10 +154,9 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
         // The runtime's return value is dropped because the target returns void. Only the
         // exception slot matters.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -173,10 +171,9 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
         // Any exception thrown by a callback during this call is surfaced by the next line and
         // ends the remaining work of this call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunCallbacks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunCallbacks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -190,8 +187,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetApplicationManager_Public_ApplicationManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetApplicationManager_Public_ApplicationManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The zero check keeps a missing manager from becoming a wrapper around a null native
         // pointer, which would fail only later on first use.
@@ -207,8 +203,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserManager_Public_UserManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUserManager_Public_UserManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A new wrapper is made on every call. Two calls give distinct managed objects for the
         // same native manager.
@@ -224,8 +219,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetImageManager_Public_ImageManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetImageManager_Public_ImageManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new ImageManager(intPtr2) : null;
     }
@@ -240,8 +234,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActivityManager_Public_ActivityManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActivityManager_Public_ActivityManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new ActivityManager(intPtr2) : null;
     }
@@ -255,8 +248,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRelationshipManager_Public_RelationshipManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRelationshipManager_Public_RelationshipManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new RelationshipManager(intPtr2) : null;
     }
@@ -271,8 +263,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLobbyManager_Public_LobbyManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLobbyManager_Public_LobbyManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new LobbyManager(intPtr2) : null;
     }
@@ -286,8 +277,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNetworkManager_Public_NetworkManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNetworkManager_Public_NetworkManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new NetworkManager(intPtr2) : null;
     }
@@ -301,8 +291,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOverlayManager_Public_OverlayManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOverlayManager_Public_OverlayManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new OverlayManager(intPtr2) : null;
     }
@@ -316,8 +305,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStorageManager_Public_StorageManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStorageManager_Public_StorageManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new StorageManager(intPtr2) : null;
     }
@@ -331,8 +319,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStoreManager_Public_StoreManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStoreManager_Public_StoreManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new StoreManager(intPtr2) : null;
     }
@@ -346,8 +333,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVoiceManager_Public_VoiceManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVoiceManager_Public_VoiceManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new VoiceManager(intPtr2) : null;
     }
@@ -361,8 +347,7 @@ public partial class Discord : Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = default(IntPtr);
-        var obj = (void*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAchievementManager_Public_AchievementManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAchievementManager_Public_AchievementManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 != IntPtr.Zero) ? new AchievementManager(intPtr2) : null;
     }
