@@ -1,4 +1,4 @@
-// Runs every job of shared/JOBS.md as a mod would, on the stand-in game in stubs/, and prints what came back.
+// Runs every public job of the two wrappers as a mod would, on the stand-in game in stubs/, and prints what came back.
 using System;
 using System.Linq;
 using GameStandIn;

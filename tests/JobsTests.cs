@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Xunit;
 
-/// <summary>One test a job of shared/JOBS.md, called as a mod calls the wrappers, over the stand-in game.</summary>
+/// <summary>One test a public job of the two wrappers, called as a mod calls them, over the stand-in game.</summary>
 public class JobsTests
 {
     private static ActivityManager NewActivityManager(out Discord discord)
